@@ -1368,7 +1368,7 @@ public class Form1 : Form
     private void Button1_Click(object sender, EventArgs e)
     {
         // Fills the list box with six fixed names. These entries are not numbers, so Find Minimum
-        // and Find Maximum cannot convert them while they are showing.
+        // and Find Maximum leave their results unchanged while they are showing.
         string[] items = new string[6] { "Dalworth", "Fennimore", "Garrowby", "Holcombe", "Ingleton", "Keswright" };
         // Clearing first means the list only ever shows this one set. Repeated clicks do not
         // append a second copy.
@@ -1437,8 +1437,9 @@ public class Form1 : Form
             1111
         };
         bool found = false;
-        // Stops early on an empty box, because an empty string cannot be turned into a number.
-        if (Operators.CompareString(TextBox1.Text, "", TextCompare: false) == 0)
+        // Stops early on an empty box or text that is not a number, because neither can be turned
+        // into a number.
+        if (Operators.CompareString(TextBox1.Text, "", TextCompare: false) == 0 || !Versioned.IsNumeric(TextBox1.Text))
         {
             Interaction.MsgBox("Input number/click array list first");
             return;
@@ -1449,8 +1450,7 @@ public class Form1 : Form
         // since found is only ever set to true.
         for (int i = first; i <= last; i = checked(i + 1))
         {
-            // The text is read as a double, so "225" and "225.0" both match 225. Text that is not
-            // numeric makes the conversion throw.
+            // The text is read as a double, so "225" and "225.0" both match 225.
             if (Conversions.ToDouble(TextBox1.Text) == (double)numbers[i])
             {
                 found = true;
@@ -1594,15 +1594,16 @@ public class Form1 : Form
         // Starts at 1 because item 0 is taken as the first candidate below.
         int i = 1;
         int count = ListBox1.Items.Count;
-        // An empty list box leaves the label unchanged. Without this check, Items[0] would throw.
-        if (count == 0)
+        // An empty list box, or one showing the names, leaves the label unchanged. Without this
+        // check, Items[0] would be missing or fail to convert. One button fills the whole list, so
+        // item 0 tells which.
+        if (count == 0 || !Versioned.IsNumeric(ListBox1.Items[0]))
         {
             return;
         }
         checked
         {
-            // Each item is converted to an integer. A non-numeric entry, such as one of the names,
-            // makes the conversion throw.
+            // Each item is converted to an integer.
             int minimum = Conversions.ToInteger(ListBox1.Items[0]);
             while (i < count)
             {
@@ -1645,15 +1646,16 @@ public class Form1 : Form
         // Starts at 1 because item 0 is taken as the first candidate below.
         int i = 1;
         int count = ListBox1.Items.Count;
-        // An empty list box leaves the label unchanged. Without this check, Items[0] would throw.
-        if (count == 0)
+        // An empty list box, or one showing the names, leaves the label unchanged. Without this
+        // check, Items[0] would be missing or fail to convert. One button fills the whole list, so
+        // item 0 tells which.
+        if (count == 0 || !Versioned.IsNumeric(ListBox1.Items[0]))
         {
             return;
         }
         checked
         {
-            // Each item is converted to an integer. A non-numeric entry makes the conversion
-            // throw.
+            // Each item is converted to an integer.
             int maximum = Conversions.ToInteger(ListBox1.Items[0]);
             while (i < count)
             {

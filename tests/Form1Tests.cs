@@ -71,12 +71,19 @@ public sealed class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void FindNumberWithAnEmptyBoxAsksForANumberAndKeepsTheResult()
+    public void FindNumberWithAnEmptyOrNonNumericBoxAsksForANumberAndKeepsTheResult()
     {
         form.TextBox1.Text = "555";
         form.Button6.PerformClick();
         form.TextBox1.Text = "";
 
+        form.Button6.PerformClick();
+
+        Assert.Contains("Input number/click array list first", boxTexts);
+        Assert.Equal("The number you enter is on the list.", form.Label2.Text);
+
+        boxTexts.Clear();
+        form.TextBox1.Text = "abc";
         form.Button6.PerformClick();
 
         Assert.Contains("Input number/click array list first", boxTexts);
@@ -133,8 +140,15 @@ public sealed class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void MinimumAndMaximumOfAnEmptyListKeepTheirResults()
+    public void MinimumAndMaximumOfAnEmptyListOrTheNamesKeepTheirResults()
     {
+        form.Button12.PerformClick();
+        form.Button13.PerformClick();
+
+        Assert.Equal(Placeholder, form.Label10.Text);
+        Assert.Equal(Placeholder, form.Label11.Text);
+
+        form.Button1.PerformClick();
         form.Button12.PerformClick();
         form.Button13.PerformClick();
 
