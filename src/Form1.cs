@@ -768,14 +768,8 @@ public class Form1 : Form
                 int kept = 0;
                 int last = checked(__ENCList.Count - 1);
                 int index = 0;
-                while (true)
+                while (index <= last)
                 {
-                    int current = index;
-                    int limit = last;
-                    if (current > limit)
-                    {
-                        break;
-                    }
                     WeakReference weakReference = __ENCList[index];
                     if (weakReference.IsAlive)
                     {
@@ -1374,16 +1368,14 @@ public class Form1 : Form
         // append a second copy.
         ListBox1.Items.Clear();
         int index = 0;
-        int current;
         // Runs while the index is 0 to 5, which matches the array length of 6. The bound must
         // change if the names change, or indexing goes past the end.
         do
         {
             ListBox1.Items.Add(items[index]);
             index = checked(index + 1);
-            current = index;
         }
-        while (current <= 5);
+        while (index <= 5);
     }
 
     private void Button7_Click(object sender, EventArgs e)
@@ -1414,16 +1406,14 @@ public class Form1 : Form
         };
         ListBox1.Items.Clear();
         int index = 0;
-        int current;
         // Runs while the index is 0 to 10, which covers all 11 elements. The loop bound is fixed
         // and is not taken from the array length.
         do
         {
             ListBox1.Items.Add(items[index]);
             index = checked(index + 1);
-            current = index;
         }
-        while (current <= 10);
+        while (index <= 10);
         Console.ReadLine();
     }
 
@@ -1444,11 +1434,9 @@ public class Form1 : Form
             Interaction.MsgBox("Input number/click array list first");
             return;
         }
-        int first = 0;
-        int last = checked(numbers.Length - 1);
         // Checks every element and keeps going after a match. The result is the same either way,
         // since found is only ever set to true.
-        for (int i = first; i <= last; i = checked(i + 1))
+        for (int i = 0; i < numbers.Length; i = checked(i + 1))
         {
             // The text is read as a double, so "225" and "225.0" both match 225.
             if (Conversions.ToDouble(TextBox1.Text) == (double)numbers[i])
@@ -1484,15 +1472,13 @@ public class Form1 : Form
         int[] items = new int[10] { 15, 30, 45, 60, 75, 90, 105, 120, 135, 150 };
         ListBox1.Items.Clear();
         int index = 0;
-        int current;
         // Runs while the index is 0 to 9, which covers all 10 elements.
         do
         {
             ListBox1.Items.Add(items[index]);
             index = checked(index + 1);
-            current = index;
         }
-        while (current <= 9);
+        while (index <= 9);
         Console.ReadLine();
     }
 
@@ -1501,7 +1487,6 @@ public class Form1 : Form
         // This is the list that Find Sum adds up. Example: 15 + 30 + ... + 150 = 15 × 55 = 825.
         int[] numbers = new int[10] { 15, 30, 45, 60, 75, 90, 105, 120, 135, 150 };
         int sum = 0;
-        int start = 0;
         // The checked block makes the sum throw on int overflow instead of wrapping. These values
         // are far too small for that to happen.
         checked
@@ -1509,7 +1494,7 @@ public class Form1 : Form
             // GetUpperBound(0) is the last index, 9 here, so the loop stays in range if the array
             // length changes.
             int upperBound = numbers.GetUpperBound(0);
-            int index = start;
+            int index = 0;
             while (index <= upperBound)
             {
                 sum += numbers[index];
@@ -1525,15 +1510,13 @@ public class Form1 : Form
         int[] items = new int[10] { 120, 765, 890, 543, 1067, 234, 654, 331, 481, 678 };
         ListBox1.Items.Clear();
         int index = 0;
-        int current;
         // Runs while the index is 0 to 9, which covers all 10 elements.
         do
         {
             ListBox1.Items.Add(items[index]);
             index = checked(index + 1);
-            current = index;
         }
-        while (current <= 9);
+        while (index <= 9);
         Console.ReadLine();
     }
 
@@ -1548,18 +1531,14 @@ public class Form1 : Form
         int index = 0;
         checked
         {
-            int last;
-            int current;
+            // The last index is fixed at 9. If the array gets longer or shorter, this bound
+            // and the divisor of 10.0 must change with it.
             do
             {
                 total += (double)numbers[index];
                 index++;
-                current = index;
-                // The last index is fixed at 9. If the array gets longer or shorter, this bound
-                // and the divisor of 10.0 must change with it.
-                last = 9;
             }
-            while (current <= last);
+            while (index <= 9);
             // Divides by the fixed count of 10, not by numbers.Length.
             double average = total / 10.0;
             Label9.Text = Conversions.ToString(average);
@@ -1573,15 +1552,13 @@ public class Form1 : Form
         int[] items = new int[10] { 23, 45, 65, 12, 78, 90, 31, 56, 83, 111 };
         ListBox1.Items.Clear();
         int index = 0;
-        int current;
         // Runs while the index is 0 to 9, which covers all 10 elements.
         do
         {
             ListBox1.Items.Add(items[index]);
             index = checked(index + 1);
-            current = index;
         }
-        while (current <= 9);
+        while (index <= 9);
         Console.ReadLine();
     }
 
@@ -1625,15 +1602,13 @@ public class Form1 : Form
         int[] items = new int[10] { 231, 452, 653, 124, 785, 906, 317, 568, 839, 1110 };
         ListBox1.Items.Clear();
         int index = 0;
-        int current;
         // Runs while the index is 0 to 9, which covers all 10 elements.
         do
         {
             ListBox1.Items.Add(items[index]);
             index = checked(index + 1);
-            current = index;
         }
-        while (current <= 9);
+        while (index <= 9);
         Console.ReadLine();
     }
 
