@@ -790,7 +790,7 @@ public class Form1 : Form
                 // compaction then waits until the new capacity fills.
                 __ENCList.Capacity = __ENCList.Count;
             }
-            __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+            __ENCList.Add(new WeakReference(value));
         }
         finally
         {
@@ -1439,7 +1439,7 @@ public class Form1 : Form
         for (int i = 0; i < numbers.Length; i = checked(i + 1))
         {
             // The text is read as a double, so "225" and "225.0" both match 225.
-            if (Conversions.ToDouble(TextBox1.Text) == (double)numbers[i])
+            if (Conversions.ToDouble(TextBox1.Text) == numbers[i])
             {
                 found = true;
             }
@@ -1535,7 +1535,7 @@ public class Form1 : Form
             // and the divisor of 10.0 must change with it.
             do
             {
-                total += (double)numbers[index];
+                total += numbers[index];
                 index++;
             }
             while (index <= 9);
